@@ -197,19 +197,3 @@ namespace Numerator
         }
     }
 }
-
-
-
-namespace Numerator
-{
-    public class NumberTypes
-    {
-        public enum Games
-        {
-            SayisalLoto = 1,
-            SuperLoto = 2,
-            SansTopu = 3,
-            OnNumara = 4
-        }
-    }
-}

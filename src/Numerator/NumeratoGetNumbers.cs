@@ -14,7 +14,7 @@ namespace Numerator
         {
             Numaralarim.Clear();
 
-            if (tip == 1)
+            if (tip == (int)NumberTypes.Games.SayisalLoto)
             {
                 Numaralarim.Add("SAYI-1", NumberGenerators(49, 0));
                 Numaralarim.Add("SAYI-2", NumberGenerators(49, 0));
@@ -23,7 +23,7 @@ namespace Numerator
                 Numaralarim.Add("SAYI-5", NumberGenerators(49, 0));
                 Numaralarim.Add("SAYI-6", NumberGenerators(49, 0));
             }
-            if (tip == 2)
+            if (tip == (int)NumberTypes.Games.SuperLoto)
             {
                 Numaralarim.Add("SAYI-1", NumberGenerators(54, 0));
                 Numaralarim.Add("SAYI-2", NumberGenerators(54, 0));
@@ -32,7 +32,7 @@ namespace Numerator
                 Numaralarim.Add("SAYI-5", NumberGenerators(54, 0));
                 Numaralarim.Add("SAYI-6", NumberGenerators(54, 0));
             }
-            if (tip == 4)
+            if (tip == (int)NumberTypes.Games.OnNumara)
             {
                 Numaralarim.Add("SAYI-1", NumberGenerators(80, 0));
                 Numaralarim.Add("SAYI-2", NumberGenerators(80, 0));
@@ -45,7 +45,7 @@ namespace Numerator
                 Numaralarim.Add("SAYI-9", NumberGenerators(80, 0));
                 Numaralarim.Add("SAYI-10", NumberGenerators(80, 0));
             }
-            if (tip == 3)
+            if (tip == (int)NumberTypes.Games.SansTopu)
             {
                 Numaralarim.Add("SAYI-1", NumberGenerators(34, 0));
                 Numaralarim.Add("SAYI-2", NumberGenerators(34, 0));

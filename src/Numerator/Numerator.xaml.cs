@@ -63,7 +63,7 @@ namespace Numerator
         {
             dt.Clear();
 
-            foreach (var s in Sayilarim.getNumber(1))
+            foreach (var s in Sayilarim.getNumber((int)NumberTypes.Games.SayisalLoto))
             {
                 dt.Rows.Add(s.Key, s.Value, order);
                 order++;
@@ -84,7 +84,7 @@ namespace Numerator
         {
             dt.Clear();
 
-            foreach (var s in Sayilarim.getNumber(2))
+            foreach (var s in Sayilarim.getNumber((int)NumberTypes.Games.SuperLoto))
             {
                 dt.Rows.Add(s.Key, s.Value, order);
                 order++;
@@ -105,7 +105,7 @@ namespace Numerator
         {
             dt.Clear();
 
-            foreach (var s in Sayilarim.getNumber(4))
+            foreach (var s in Sayilarim.getNumber((int)NumberTypes.Games.OnNumara))
             {
                 dt.Rows.Add(s.Key, s.Value, order);
                 order++;
@@ -130,7 +130,7 @@ namespace Numerator
         {
             dt.Clear();
 
-            foreach (var s in Sayilarim.getNumber(3))
+            foreach (var s in Sayilarim.getNumber((int)NumberTypes.Games.SansTopu))
             {
                 dt.Rows.Add(s.Key, s.Value, order);
                 order++;

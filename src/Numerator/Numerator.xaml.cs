@@ -36,7 +36,7 @@ namespace Numerator
     {
          DataTable dt = new DataTable();
          private int order = 1;
-         NumeratoGetNumbers Sayilarim = new Numerator.NumeratoGetNumbers();
+         NumeratoGetNumbers Sayilarim = new NumeratoGetNumbers();
 
          double screenLeft;
          double screenTop;
